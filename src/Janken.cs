@@ -8,16 +8,16 @@ namespace Janken_Poi
 {
     public partial class Janken
     {
-        int value=0;
-        int mian=0;
+        int opponentHand=0;
+        int playerHand=0;
         private void Janken_Load(object sender, EventArgs e)
         {
             VBMath.Randomize();
         }
         private void picGu_Click(object sender, EventArgs e)
         {
-            // This code must match the opponent's value and the image resource _1.
-            mian = 1;
+            // This code must match the opponent's hand and the image resource _1.
+            playerHand = 1;
             lblMsg.Text = "グー...";
             picChoki.Visible = false;
             picPa.Visible = false;
@@ -26,7 +26,7 @@ namespace Janken_Poi
 
         private void picChoki_Click(object sender, EventArgs e)
         {
-            mian = 2;
+            playerHand = 2;
             lblMsg.Text = "チョキ...";
             picGu.Visible = false;
             picPa.Visible = false;
@@ -35,7 +35,7 @@ namespace Janken_Poi
 
         private void picPa_Click(object sender, EventArgs e)
         {
-            mian = 3;
+            playerHand = 3;
             lblMsg.Text = "パー...";
             picChoki.Visible = false;
             picGu.Visible = false;
@@ -50,8 +50,8 @@ namespace Janken_Poi
             
             // Rnd returns a value in [0, 1), so 3 * Rnd + 1 lies in [1, 4) and Int floors it to 1,
             // 2 or 3. For example, 0.7 becomes 3.1, which gives 3.
-            value = checked((int)Math.Round(Conversion.Int(3f * VBMath.Rnd() + 1f)));
-            switch (value)
+            opponentHand = checked((int)Math.Round(Conversion.Int(3f * VBMath.Rnd() + 1f)));
+            switch (opponentHand)
             {
                 case 1:
                     picOpponent.Image = (Image)My.Resources.Resources._1;
@@ -64,17 +64,17 @@ namespace Janken_Poi
                     break;
             }
             // Hands are coded 1 = rock, 2 = scissors, 3 = paper, so each hand beats the next one
-            // cyclically. The player loses when mian is one step after value (scissors against
-            // rock) or wraps back by two (rock against paper).
-            if (mian == value)
+            // cyclically. The player loses when playerHand is one step after opponentHand (scissors
+            // against rock) or wraps back by two (rock against paper).
+            if (playerHand == opponentHand)
             {
                 lblMsg.Text += "あいこでした";
             }
-            else if (mian == value + 1 | mian == value - 2)
+            else if (playerHand == opponentHand + 1 | playerHand == opponentHand - 2)
             {
                 lblMsg.Text += "残念あなたの負けです";
             }
-            else if (mian == value + 2 | mian == value - 1)
+            else if (playerHand == opponentHand + 2 | playerHand == opponentHand - 1)
             {
                 lblMsg.Text +=  "あなたの勝ちです！";
             }
