@@ -67,7 +67,7 @@ namespace Janken_Poi
             lblMsg.Text = "下から選びましょう！最初はグー、じゃんけん...";
             lblMsg.TextAlign = ContentAlignment.MiddleCenter;
             picPa.BorderStyle = BorderStyle.FixedSingle;
-            picPa.Image = (Image)My.Resources.Resources._3;
+            picPa.Image = My.Resources.Resources._3;
             picPa.Location = new Point(216, 105);
             picPa.Name = "picPa";
             picPa.Size = new System.Drawing.Size(62, 62);
@@ -75,7 +75,7 @@ namespace Janken_Poi
             picPa.TabIndex = 3;
             picPa.TabStop = false;
             picChoki.BorderStyle = BorderStyle.FixedSingle;
-            picChoki.Image = (Image)My.Resources.Resources._2;
+            picChoki.Image = My.Resources.Resources._2;
             picChoki.Location = new System.Drawing.Point(114, 105);
             picChoki.Name = "picChoki";
             picChoki.Size = new System.Drawing.Size(62, 62);
@@ -83,7 +83,7 @@ namespace Janken_Poi
             picChoki.TabIndex = 2;
             picChoki.TabStop = false;
             picGu.BorderStyle = BorderStyle.FixedSingle;
-            picGu.Image = (Image)My.Resources.Resources._1;
+            picGu.Image = My.Resources.Resources._1;
             picGu.Location = new System.Drawing.Point(12, 105);
             picGu.Name = "picGu";
             picGu.Size = new System.Drawing.Size(62, 62);

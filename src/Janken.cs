@@ -50,17 +50,17 @@ namespace Janken_Poi
             
             // Rnd returns a value in [0, 1), so 3 * Rnd + 1 lies in [1, 4) and Int floors it to 1,
             // 2 or 3. For example, 0.7 becomes 3.1, which gives 3.
-            opponentHand = checked((int)Math.Round(Conversion.Int(3f * VBMath.Rnd() + 1f)));
+            opponentHand = (int)Conversion.Int(3f * VBMath.Rnd() + 1f);
             switch (opponentHand)
             {
                 case 1:
-                    picOpponent.Image = (Image)My.Resources.Resources._1;
+                    picOpponent.Image = My.Resources.Resources._1;
                     break;
                 case 2:
-                    picOpponent.Image = (Image)My.Resources.Resources._2;
+                    picOpponent.Image = My.Resources.Resources._2;
                     break;
                 case 3:
-                    picOpponent.Image = (Image)My.Resources.Resources._3;
+                    picOpponent.Image = My.Resources.Resources._3;
                     break;
             }
             // Hands are coded 1 = rock, 2 = scissors, 3 = paper, so each hand beats the next one
