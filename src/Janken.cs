@@ -70,11 +70,11 @@ namespace Janken_Poi
             {
                 lblMsg.Text += "あいこでした";
             }
-            else if (playerHand == opponentHand + 1 | playerHand == opponentHand - 2)
+            else if (playerHand == opponentHand + 1 || playerHand == opponentHand - 2)
             {
                 lblMsg.Text += "残念あなたの負けです";
             }
-            else if (playerHand == opponentHand + 2 | playerHand == opponentHand - 1)
+            else if (playerHand == opponentHand + 2 || playerHand == opponentHand - 1)
             {
                 lblMsg.Text +=  "あなたの勝ちです！";
             }
