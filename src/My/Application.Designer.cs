@@ -128,10 +128,7 @@ namespace Janken_Poi.My {
                         if (ex.InnerException == null) {
                             throw;
                         }
-                        string resourceName = "WinForms_SeeInnerException";
-                        string param1 = ex.InnerException.Message;
-                        string resourceString = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString(resourceName, param1);
-                        throw new System.InvalidOperationException(resourceString, ex.InnerException);
+                        throw new global::System.InvalidOperationException(Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally {
                         m_FormBeingCreated.Remove(typeof(T));
